@@ -42,13 +42,13 @@ namespace XmlClassifier
             }
 
             var grouping = new Dictionary<string, List<ClassifierItem>>();
-            var grouped = source.SelectNodes(string.Format("Specific"));
+            var grouped = source.SelectNodes("Specific");
             if (grouped != null)
             {
-                foreach (XmlNode i in grouped)
+                foreach (XmlNode specific in grouped)
                 {
-                    var items = i.SelectNodes("Item");
-                    var id = i.Attributes["Id"].Value;
+                    var items = specific.SelectNodes("Item");
+                    var id = specific.Attributes["Id"].Value;
                     // Specific groups sharing an Id are merged into one list instead of throwing
                     // on a duplicate key.
                     if (!grouping.ContainsKey(id))
@@ -62,7 +62,7 @@ namespace XmlClassifier
                 }
             }
             {
-                var items = source.SelectNodes(string.Format("Item"));
+                var items = source.SelectNodes("Item");
                 if (items != null)
                 {
                     var c = new Classifier(source.Attributes["Id"].Value);
@@ -71,17 +71,17 @@ namespace XmlClassifier
                         c.Watermark = source.Attributes["Watermark"].Value;
                     }
 
-                    var a = new List<string>();
+                    var seenXml = new List<string>();
                     for (var j = 0; j < items.Count; j++)
                     {
                         var item = items[j];
                         // Items are compared by their InnerXml text, so two entries count as
                         // duplicates only when their markup is identical; the first occurrence
                         // wins.
-                        if (!a.Contains(item.InnerXml))
+                        if (!seenXml.Contains(item.InnerXml))
                         {
                             c.Add(new ClassifierItem(item, grouping));
-                            a.Add(item.InnerXml);
+                            seenXml.Add(item.InnerXml);
                         }
                     }
                     return c;
